@@ -1,0 +1,6 @@
+namespace SA.Common.Models
+{
+    public class Error
+    {
+    }
+}
