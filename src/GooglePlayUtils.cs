@@ -46,7 +46,7 @@ public class GooglePlayUtils : SA.Common.Pattern.Singleton<GooglePlayUtils>
         }
         else
         {
-            r = new GP_AdvertisingIdLoadResult(new SA.Common.Models.Error());
+            r = new GP_AdvertisingIdLoadResult(new Error());
         }
 
         ActionAdvertisingIdLoaded(r);
